@@ -3,6 +3,16 @@ using UnityEngine.SceneManagement;
 
 public partial class CameraController : MonoBehaviour
 {
+    public Vector3 point;
+    public float speed = 5;
+    public float yMin = 1;
+    public float yMax = 10;
+    public float zoomSpeed = 5;
+    public float minDistance = 2;
+    public float maxDistance = 20;
+    int scene;
+    float distance;
+
     // Start is called before the first frame update
     void Start()
     {

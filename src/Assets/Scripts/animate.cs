@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class animate : MonoBehaviour
 {
+    Animator anim;
 
     // Start is called before the first frame update
     void Start()

@@ -2,6 +2,8 @@ using UnityEngine;
 
 public partial class doorSlideDown : MonoBehaviour
 {
+    Animator anim;
+
     // Start is called before the first frame update
     void Start()
     {
