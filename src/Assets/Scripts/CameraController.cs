@@ -22,7 +22,7 @@ public partial class CameraController : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-        distance = (Vector3.Distance(point, transform.position));
+        distance = Vector3.Distance(point, transform.position);
 
         if (Input.GetKey(KeyCode.LeftArrow))
         {
@@ -35,8 +35,7 @@ public partial class CameraController : MonoBehaviour
 
         if (Input.GetKey(KeyCode.UpArrow))
         {
-            var position = transform.position;
-            if (position.y <= yMax)
+            if (transform.position.y <= yMax)
             {
 
                 gameObject.transform.position += new Vector3(0, speed, 0) * Time.deltaTime;
